@@ -14,15 +14,19 @@ namespace LockManager
 
             // The library must match the process bitness, since a 32-bit process cannot load a
             // 64-bit DLL or the reverse.
+            int result;
             if (Environment.Is64BitProcess)
             {
-                // The native return code is discarded, so a failed call yields the hex of whatever
-                // the buffer holds, all zeros if untouched.
-                CalcCheckSum64.CalcCheckSum(fileName, hash);
+                result = CalcCheckSum64.CalcCheckSum(fileName, hash);
             }
             else
             {
-                CalcCheckSum32.CalcCheckSum(fileName, hash);
+                result = CalcCheckSum32.CalcCheckSum(fileName, hash);
+            }
+            // A non-zero return code means the native routine failed and the buffer holds no checksum.
+            if (result != 0)
+            {
+                throw new InvalidOperationException("Calculating the checksum of " + fileName + " failed with error code " + result);
             }
             
             foreach (byte b in hash)

@@ -60,9 +60,9 @@ namespace SafeMoveConfigurations.Tests
         }
 
         [Fact]
-        public void CalculatedChkSumOfAMissingFileIsAllZeros()
+        public void CalculatedChkSumOfAMissingFileThrows()
         {
-            Assert.Equal(new string('0', 32), md5CalculationWithRCCode.GetCalculatedChkSum(fileName));
+            Assert.Throws<InvalidOperationException>(() => md5CalculationWithRCCode.GetCalculatedChkSum(fileName));
         }
     }
 }
