@@ -44,15 +44,12 @@ namespace SafeMoveConfigurations.Versions._1
         /// </summary>
         public void Serialize(System.IO.Stream stream)
         {
-            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
-            {
-                // The checksum is calculated on the bases of the serialized Seal.
-                // Checksum and CheckSumReadBack properties need to be written into the xml
-                // We must first calculate the Checksum on the first section of the serialized data
-                this.CheckSum = MD5ChecksumCalculator.GenerateSealCheckSum(this, false, "Seal");
-                // Then calculate the CheckSumReadBack value on the data section
-                this.CheckSumReadBack = MD5ChecksumCalculator.GenerateSealReadBack(this, false);
-            }
+            // The checksum is calculated on the bases of the serialized Seal.
+            // Checksum and CheckSumReadBack properties need to be written into the xml
+            // We must first calculate the Checksum on the first section of the serialized data
+            this.CheckSum = MD5ChecksumCalculator.GenerateSealCheckSum(this, false, "Seal");
+            // Then calculate the CheckSumReadBack value on the data section
+            this.CheckSumReadBack = MD5ChecksumCalculator.GenerateSealReadBack(this, false);
             // The checksum attributes written here are the ones just computed.
             SerializeAsIs(stream);
         }
